@@ -10,7 +10,7 @@ namespace MemcacheSample
         static void Main(string[] args)
         {
            var executing_Path = Assembly.GetExecutingAssembly().Location;
-            executing_Path = executing_Path.Substring(0, executing_Path.LastIndexOf("\\"));
+            executing_Path = executing_Path.Substring(0, executing_Path.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 
             ObjectFactory.Initialize(di =>
             {
