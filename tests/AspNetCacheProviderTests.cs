@@ -18,6 +18,7 @@ namespace Backend.Tests
 
             Assert.True(cache.RemoveItem("first"));
             Assert.Null(cache.GetItem("first"));
+            Assert.False(cache.RemoveItem("first"));
             Assert.Equal(2, cache.GetItem("second"));
         }
     }

@@ -30,8 +30,7 @@ namespace CacheProviders.AspNet
 
     bool ICache.RemoveItem(string key)
     {
-      HttpRuntime.Cache.Remove(key);
-      return true;
+      return HttpRuntime.Cache.Remove(key) != null;
     }
   }
 }
