@@ -24,8 +24,7 @@ namespace CacheProviders.AspNet
 
     object ICache.GetItem(string key)
     {
-      object cachedValue = HttpRuntime.Cache.Get(key);
-      return cachedValue;
+      return HttpRuntime.Cache.Get(key);
     }
 
     bool ICache.RemoveItem(string key)

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using CacheProviders.Interfaces;
 
 namespace CacheProviders.Memcached
@@ -13,20 +12,17 @@ namespace CacheProviders.Memcached
         }
         bool ICache.SetItem(string key, object value)
         {
-            var result = _cacheProviderClient.Store(Enyim.Caching.Memcached.StoreMode.Set, key, value);
-            return result;
+            return _cacheProviderClient.Store(Enyim.Caching.Memcached.StoreMode.Set, key, value);
         }
 
         object ICache.GetItem(string key)
         {
-            var result = _cacheProviderClient.Get(key);
-            return result;
+            return _cacheProviderClient.Get(key);
         }
 
         bool ICache.RemoveItem(string key)
         {
-            var result = _cacheProviderClient.Remove(key);
-            return result;
+            return _cacheProviderClient.Remove(key);
         }
     }
 }
