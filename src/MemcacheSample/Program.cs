@@ -9,8 +9,8 @@ namespace MemcacheSample
     {
         static void Main(string[] args)
         {
-           var executing_Path = Assembly.GetExecutingAssembly().Location;
-            executing_Path = executing_Path.Substring(0, executing_Path.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
+            var executingPath = Assembly.GetExecutingAssembly().Location;
+            executingPath = executingPath.Substring(0, executingPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 
             ObjectFactory.Initialize(di =>
             {
@@ -21,7 +21,7 @@ namespace MemcacheSample
                 {
                     s.WithDefaultConventions();
                     s.TheCallingAssembly();
-                    s.AssembliesFromPath(executing_Path);
+                    s.AssembliesFromPath(executingPath);
                     s.AssemblyContainingType<ICache>();
                     s.AddAllTypesOf<ICache>();
                     s.LookForRegistries();
